@@ -1,0 +1,913 @@
+namespace LanriNix
+{
+	using System;
+	using System.Runtime.InteropServices.ComTypes;
+	using System.Runtime.InteropServices;
+	using System.Collections;
+	
+	/// <summary>
+	/// Exposes the component's event interface to .NET by giving each subscribed handler its own
+	/// sink object, registered separately with the component's connection point.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	internal sealed class _DXceedZipEvents_EventProvider : _DXceedZipEvents_Event, IDisposable
+	{
+		/// <summary>
+		/// Set once in the constructor. It is only used to look up the connection point, so it is
+		/// kept after the connection point is released and can serve a later subscription.
+		/// </summary>
+		IConnectionPointContainer m_ConnectionPointContainer;
+		
+		/// <summary>
+		/// Creates the connection point and the helper list lazily on the first subscription. It
+		/// runs again after the last unsubscribe has set both back to null.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint tmp = null;
+			// Identifies the outgoing event interface whose connection point is requested. The
+			// byte order follows the Guid(byte[]) constructor layout.
+			Guid tmpGuid = new Guid(new Byte[] {
+			 69, 98, 111, 178, 125, 76, 209, 17, 
+			 145, 14, 0, 96, 8, 7, 22, 63   });
+			// FindConnectionPoint throws through COM interop if the container does not support
+			// this interface, so the subscription that triggered Init fails before any sink is
+			// advised.
+			m_ConnectionPointContainer.FindConnectionPoint( ref tmpGuid, out tmp );
+			m_ConnectionPoint = (IConnectionPoint)tmp;
+			// A fresh list is created on each Init, because removing the last helper sets the list
+			// to null.
+			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		/// <summary>
+		/// Holds one helper per subscription, in subscription order. Each helper carries exactly
+		/// one non-null delegate and the cookie returned by Advise for it.
+		/// </summary>
+		ArrayList m_aEventSinkHelpers;
+
+		/// <summary>
+		/// Each call advises a new sink, even for a handler that is already subscribed. Subscribing
+		/// the same handler twice therefore produces two sinks, and it takes two removals to stop
+		/// both.
+		/// </summary>
+		public void add_Adding( _DXceedZipEvents_AddingEventHandler handler )
+		{
+			// All add and remove methods lock the same object, so Init, Advise and the list
+			// changes cannot interleave with one another across threads.
+			lock(this)
+			{
+				// A null connection point means nothing is subscribed: either this is the first
+				// subscription or every earlier one has been removed.
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				// If Advise throws, the helper is never added to the list, so no entry is left
+				// behind without a cookie.
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				// The cookie is the only way to Unadvise this particular sink later, so it must
+				// stay with the helper.
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_AddingDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		/// <summary>
+		/// Removes only the first helper whose Adding delegate equals the handler. Helpers created
+		/// for other events are skipped because their Adding delegate is null.
+		/// </summary>
+		public void remove_Adding( _DXceedZipEvents_AddingEventHandler handler )
+		{
+			lock(this)
+			{
+				// A null list means nothing is subscribed, so removing a handler that was never
+				// added, or was already removed, does nothing.
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				// The count is captured before any removal. The loop exits right after RemoveAt,
+				// so index i never refers to a shifted list.
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_AddingDelegate != null )
+					{
+						// Delegate equality compares target and method, so a newly built delegate
+						// for the same method and instance still matches.
+						if( tmp.m_AddingDelegate.Equals( handler ) )
+						{
+							// The helper is taken out of the list before Unadvise. If Unadvise
+							// throws, the list no longer refers to a sink that may still be
+							// advised.
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							// n is the count before removal, so n == 1 means this was the last
+							// subscription of any event kind. Once it is gone, the connection
+							// point is released and both fields are reset, so the next add runs
+							// Init again.
+							if( n == 1 )
+							{	
+								// Releases the runtime callable wrapper's reference now instead of
+								// waiting for garbage collection.
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the Deleting slot of the
+		/// helper.
+		/// </summary>
+		public void add_Deleting( _DXceedZipEvents_DeletingEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_DeletingDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		/// <summary>
+		/// Same rules as remove_Adding. Only helpers that carry a Deleting delegate can match.
+		/// </summary>
+		public void remove_Deleting( _DXceedZipEvents_DeletingEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_DeletingDelegate != null )
+					{
+						if( tmp.m_DeletingDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the Extracting slot.
+		/// </summary>
+		public void add_Extracting( _DXceedZipEvents_ExtractingEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_ExtractingDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		public void remove_Extracting( _DXceedZipEvents_ExtractingEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_ExtractingDelegate != null )
+					{
+						if( tmp.m_ExtractingDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the FileComment slot.
+		/// </summary>
+		public void add_FileComment( _DXceedZipEvents_FileCommentEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_FileCommentDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		public void remove_FileComment( _DXceedZipEvents_FileCommentEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_FileCommentDelegate != null )
+					{
+						if( tmp.m_FileCommentDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the Fixing slot.
+		/// </summary>
+		public void add_Fixing( _DXceedZipEvents_FixingEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_FixingDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		public void remove_Fixing( _DXceedZipEvents_FixingEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_FixingDelegate != null )
+					{
+						if( tmp.m_FixingDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the Listing slot.
+		/// </summary>
+		public void add_Listing( _DXceedZipEvents_ListingEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_ListingDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		public void remove_Listing( _DXceedZipEvents_ListingEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_ListingDelegate != null )
+					{
+						if( tmp.m_ListingDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the Newdisk slot.
+		/// </summary>
+		public void add_Newdisk( _DXceedZipEvents_NewdiskEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_NewdiskDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		public void remove_Newdisk( _DXceedZipEvents_NewdiskEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_NewdiskDelegate != null )
+					{
+						if( tmp.m_NewdiskDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the PwdQuery slot.
+		/// </summary>
+		public void add_PwdQuery( _DXceedZipEvents_PwdQueryEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_PwdQueryDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		public void remove_PwdQuery( _DXceedZipEvents_PwdQueryEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_PwdQueryDelegate != null )
+					{
+						if( tmp.m_PwdQueryDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the Replace slot.
+		/// </summary>
+		public void add_Replace( _DXceedZipEvents_ReplaceEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_ReplaceDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		public void remove_Replace( _DXceedZipEvents_ReplaceEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_ReplaceDelegate != null )
+					{
+						if( tmp.m_ReplaceDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the SkippingFile slot.
+		/// </summary>
+		public void add_SkippingFile( _DXceedZipEvents_SkippingFileEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_SkippingFileDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		public void remove_SkippingFile( _DXceedZipEvents_SkippingFileEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_SkippingFileDelegate != null )
+					{
+						if( tmp.m_SkippingFileDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the Status slot.
+		/// </summary>
+		public void add_Status( _DXceedZipEvents_StatusEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_StatusDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		public void remove_Status( _DXceedZipEvents_StatusEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_StatusDelegate != null )
+					{
+						if( tmp.m_StatusDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the Testing slot.
+		/// </summary>
+		public void add_Testing( _DXceedZipEvents_TestingEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_TestingDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		public void remove_Testing( _DXceedZipEvents_TestingEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_TestingDelegate != null )
+					{
+						if( tmp.m_TestingDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the Updating slot.
+		/// </summary>
+		public void add_Updating( _DXceedZipEvents_UpdatingEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_UpdatingDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		public void remove_Updating( _DXceedZipEvents_UpdatingEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_UpdatingDelegate != null )
+					{
+						if( tmp.m_UpdatingDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the GlobalStatus slot.
+		/// </summary>
+		public void add_GlobalStatus( _DXceedZipEvents_GlobalStatusEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_GlobalStatusDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		public void remove_GlobalStatus( _DXceedZipEvents_GlobalStatusEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_GlobalStatusDelegate != null )
+					{
+						if( tmp.m_GlobalStatusDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Same pattern as add_Adding, except the handler is stored in the Rename slot.
+		/// </summary>
+		public void add_Rename( _DXceedZipEvents_RenameEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_ConnectionPoint == null )
+				{
+					Init();
+				}
+
+				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+			
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+
+				tmpSinkHelper.m_dwCookie = cookie;
+				tmpSinkHelper.m_RenameDelegate = handler;
+				m_aEventSinkHelpers.Add( tmpSinkHelper );
+			}
+		}
+
+		public void remove_Rename( _DXceedZipEvents_RenameEventHandler handler )
+		{
+			lock(this)
+			{
+				if( m_aEventSinkHelpers == null )
+				{
+					return;
+				}
+				int n = m_aEventSinkHelpers.Count;
+				for(int i = 0; i < n ; i++ )
+				{
+					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( tmp.m_RenameDelegate != null )
+					{
+						if( tmp.m_RenameDelegate.Equals( handler ) )
+						{
+							m_aEventSinkHelpers.RemoveAt( i );
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+
+							if( n == 1 )
+							{	
+								Marshal.ReleaseComObject( m_ConnectionPoint );
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// The cast throws InvalidCastException right away if the object is not a connection point
+		/// container, so a bad container fails here and not at the first subscription.
+		/// </summary>
+		public _DXceedZipEvents_EventProvider(Object container)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+		
+		/// <summary>
+		/// Null until the first subscription, and null again after the last unsubscribe. The add
+		/// methods rely on this to decide whether to call Init.
+		/// </summary>
+		IConnectionPoint m_ConnectionPoint;
+		
+		public void Dispose()
+		{
+			Finalize();
+			System.GC.SuppressFinalize(this);
+		}
+	}
+}
