@@ -909,5 +909,56 @@ namespace LanriNix
 			Finalize();
 			System.GC.SuppressFinalize(this);
 		}
+		
+		/// <summary>
+		/// Called by Dispose. Under the same lock as add and remove, it unadvises every sink helper
+		/// still in the list and releases the connection point, then leaves the provider as a fresh
+		/// one: connection point and list null, container kept, so a later subscription runs Init
+		/// again. Like a finalizer, it lets no exception out.
+		/// </summary>
+		public void Finalize()
+		{
+			lock(this)
+			{
+				try
+				{
+					if( m_ConnectionPoint != null )
+					{
+						int n = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < n; i++ )
+						{
+							_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+						}
+						Marshal.ReleaseComObject( m_ConnectionPoint );
+					}
+				}
+				catch( Exception )
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+		
+		// The _DXceedZipEvents_Event events, joined to the add_ and remove_ methods above.
+		event _DXceedZipEvents_AddingEventHandler _DXceedZipEvents_Event.Adding { add { add_Adding(value); } remove { remove_Adding(value); } }
+		event _DXceedZipEvents_DeletingEventHandler _DXceedZipEvents_Event.Deleting { add { add_Deleting(value); } remove { remove_Deleting(value); } }
+		event _DXceedZipEvents_ExtractingEventHandler _DXceedZipEvents_Event.Extracting { add { add_Extracting(value); } remove { remove_Extracting(value); } }
+		event _DXceedZipEvents_FileCommentEventHandler _DXceedZipEvents_Event.FileComment { add { add_FileComment(value); } remove { remove_FileComment(value); } }
+		event _DXceedZipEvents_FixingEventHandler _DXceedZipEvents_Event.Fixing { add { add_Fixing(value); } remove { remove_Fixing(value); } }
+		event _DXceedZipEvents_ListingEventHandler _DXceedZipEvents_Event.Listing { add { add_Listing(value); } remove { remove_Listing(value); } }
+		event _DXceedZipEvents_NewdiskEventHandler _DXceedZipEvents_Event.Newdisk { add { add_Newdisk(value); } remove { remove_Newdisk(value); } }
+		event _DXceedZipEvents_PwdQueryEventHandler _DXceedZipEvents_Event.PwdQuery { add { add_PwdQuery(value); } remove { remove_PwdQuery(value); } }
+		event _DXceedZipEvents_ReplaceEventHandler _DXceedZipEvents_Event.Replace { add { add_Replace(value); } remove { remove_Replace(value); } }
+		event _DXceedZipEvents_SkippingFileEventHandler _DXceedZipEvents_Event.SkippingFile { add { add_SkippingFile(value); } remove { remove_SkippingFile(value); } }
+		event _DXceedZipEvents_StatusEventHandler _DXceedZipEvents_Event.Status { add { add_Status(value); } remove { remove_Status(value); } }
+		event _DXceedZipEvents_TestingEventHandler _DXceedZipEvents_Event.Testing { add { add_Testing(value); } remove { remove_Testing(value); } }
+		event _DXceedZipEvents_UpdatingEventHandler _DXceedZipEvents_Event.Updating { add { add_Updating(value); } remove { remove_Updating(value); } }
+		event _DXceedZipEvents_GlobalStatusEventHandler _DXceedZipEvents_Event.GlobalStatus { add { add_GlobalStatus(value); } remove { remove_GlobalStatus(value); } }
+		event _DXceedZipEvents_RenameEventHandler _DXceedZipEvents_Event.Rename { add { add_Rename(value); } remove { remove_Rename(value); } }
 	}
 }
