@@ -18,7 +18,9 @@
 // the existing file); a handler sets 1 to write the entry, to NewName. PwdQuery arrives with Cmd 1
 // (try the Password it carries); a handler sets 0 to skip the entry. SkippingFile's Reason is 1 for a
 // target kept, 2 for an entry without its password.
-// With UsePaths, an entry is named by its path below the folder that its FilesToProcess item names.
+// Add takes FilesToProcess as paths, folders or wildcards of files; Extract and Delete match it against
+// the entries' names (whole or file name only). With UsePaths, Add names an entry by its path below
+// the folder that its item names, and Extract keeps the entries' folders.
 namespace Stubs
 {
     using System;
@@ -118,20 +120,22 @@ namespace Stubs
                 return NothingToDo;
             }
             var items = new List<Item>();
-            if (File.Exists(ZipFileName))
+            short read = !File.Exists(ZipFileName) ? Success : WithArchive(zip =>
             {
-                using (var zip = new ZipFile(ZipFileName))
+                foreach (ZipEntry entry in zip)
                 {
-                    foreach (ZipEntry entry in zip)
+                    byte[] data;
+                    if (!TryRead(zip, entry, Password, out data))
                     {
-                        byte[] data;
-                        if (!TryRead(zip, entry, Password, out data))
-                        {
-                            return BadData;
-                        }
-                        items.Add(new Item { Entry = entry, Data = data });
+                        return BadData;
                     }
+                    items.Add(new Item { Entry = entry, Data = data });
                 }
+                return Success;
+            });
+            if (read != Success)
+            {
+                return read;
             }
             foreach (var file in files)
             {
@@ -177,7 +181,7 @@ namespace Stubs
         /// <summary>Raises Listing for each entry, and reads the archive's comment into ZipComment.</summary>
         public short List()
         {
-            return ForEachEntry(zip =>
+            return WithArchive(zip =>
             {
                 ZipComment = zip.ZipFileComment;
                 int processed = 0;
@@ -196,7 +200,7 @@ namespace Stubs
         /// <summary>Raises Status for the entry at Index, counting from 0.</summary>
         public short GetFileInfo(short Index)
         {
-            return ForEachEntry(zip =>
+            return WithArchive(zip =>
             {
                 if (Index < 0 || Index >= zip.Count)
                 {
@@ -213,7 +217,7 @@ namespace Stubs
         /// </summary>
         public short Extract(short Cmd)
         {
-            return ForEachEntry(zip =>
+            return WithArchive(zip =>
             {
                 string password = Password, directory = string.IsNullOrEmpty(ExtractDirectory) ? "." : ExtractDirectory;
                 bool named = Patterns().Any(), skipped = false, any = false;
@@ -236,7 +240,7 @@ namespace Stubs
                         }
                         if (cmd == 0)
                         {
-                            skipped |= Skip(entry, 1);
+                            skipped = Skip(entry, 1);
                             continue;
                         }
                     }
@@ -253,7 +257,7 @@ namespace Stubs
                         Raise("PwdQuery", ref fileName, ref password, ref cmd);
                         if (cmd == 0 || !TryRead(zip, entry, password, out data))
                         {
-                            skipped |= Skip(entry, 2);
+                            skipped = Skip(entry, 2);
                             continue;
                         }
                     }
@@ -273,7 +277,7 @@ namespace Stubs
         /// <summary>Reads every entry and checks its CRC, raising Testing for each.</summary>
         public short Test()
         {
-            return ForEachEntry(zip =>
+            return WithArchive(zip =>
             {
                 bool failed = false;
                 int processed = 0;
@@ -354,7 +358,7 @@ namespace Stubs
         /// <summary>Removes the entries that FilesToProcess names, raising Deleting for each.</summary>
         public short Delete()
         {
-            return ForEachEntry(zip =>
+            return WithArchive(zip =>
             {
                 var named = zip.Cast<ZipEntry>().Where(entry => Named(entry.Name)).ToList();
                 if (named.Count == 0)
@@ -383,7 +387,7 @@ namespace Stubs
         public short UpdateZipDate()
         {
             DateTime newest = DateTime.MinValue;
-            short result = ForEachEntry(zip =>
+            short result = WithArchive(zip =>
             {
                 foreach (ZipEntry entry in zip)
                 {
@@ -400,7 +404,7 @@ namespace Stubs
 
         // Opens the archive for an operation: clears Abort, keeps FileCount, and maps a missing or
         // unreadable archive to its code.
-        short ForEachEntry(Func<ZipFile, short> operation)
+        short WithArchive(Func<ZipFile, short> operation)
         {
             Abort = false;
             if (!File.Exists(ZipFileName))
@@ -487,9 +491,9 @@ namespace Stubs
                 {
                     var buffer = new MemoryStream();
                     input.CopyTo(buffer);
-                    var crc = new Crc32();
-                    crc.Update(buffer.ToArray());
                     data = buffer.ToArray();
+                    var crc = new Crc32();
+                    crc.Update(data);
                     return !entry.HasCrc || crc.Value == entry.Crc;
                 }
             }
@@ -499,6 +503,7 @@ namespace Stubs
             }
         }
 
+        // Raises SkippingFile; true, for the operation's record of a skipped entry.
         bool Skip(ZipEntry entry, short reason)
         {
             string fileName = entry.Name;

@@ -35,17 +35,23 @@ public class ArchiveJobTests : SitedZip
         Assert.Equal(new[] { "a.txt:12:about a.txt", "renamed.txt:11:about renamed.txt" }, Listed());
     }
 
-    [Fact]
-    public void ExtractGoesOnWithTheReplaceAndPasswordAnswersOfHandlers()
+    // An archive with an encrypted a.txt, to be extracted, asking, where an older a.txt stands.
+    string EncryptedEntryOverAnOlderFile()
     {
         WriteFile("a.txt", "the original text");
         zip.Password = "secret";
         AddFiles("a.txt");
         zip.Password = "";
         zip.FilesToProcess = "";
-        string target = WriteFile(Path.Combine("out", "a.txt"), "an older file");
         zip.ExtractDirectory = PathOf("out");
         zip.Overwrite = ZipControl.OverwriteAsk;
+        return WriteFile(Path.Combine("out", "a.txt"), "an older file");
+    }
+
+    [Fact]
+    public void ExtractGoesOnWithTheReplaceAndPasswordAnswersOfHandlers()
+    {
+        string target = EncryptedEntryOverAnOlderFile();
         zip.Replace += (sender, e) => e.cmd = 1;
         zip.PwdQuery += (sender, e) => e.password = "secret";
 
@@ -57,14 +63,7 @@ public class ArchiveJobTests : SitedZip
     [Fact]
     public void ExtractSkipsWhatNoHandlerAnswers()
     {
-        WriteFile("a.txt", "the original text");
-        zip.Password = "secret";
-        AddFiles("a.txt");
-        zip.Password = "";
-        zip.FilesToProcess = "";
-        string target = WriteFile(Path.Combine("out", "a.txt"), "an older file");
-        zip.ExtractDirectory = PathOf("out");
-        zip.Overwrite = ZipControl.OverwriteAsk;
+        string target = EncryptedEntryOverAnOlderFile();
         var reasons = new List<short>();
         zip.SkippingFile += (sender, e) => reasons.Add(e.reason);
 
@@ -107,9 +106,9 @@ public class ArchiveJobTests : SitedZip
         WriteFile("b.txt", "bravo");
         zip.Compression = 0;
         AddFiles("a.txt", "b.txt");
-        var bytes = Encoding.GetEncoding(28591);
-        string text = bytes.GetString(File.ReadAllBytes(zip.ZipFileName));
-        File.WriteAllBytes(zip.ZipFileName, bytes.GetBytes(text.Replace("alpha alpha alpha", "alpha ALPHA alpha")));
+        var latin1 = Encoding.GetEncoding(28591);
+        string text = latin1.GetString(File.ReadAllBytes(zip.ZipFileName));
+        File.WriteAllBytes(zip.ZipFileName, latin1.GetBytes(text.Replace("alpha alpha alpha", "alpha ALPHA alpha")));
         string damaged = PathOf("damaged.zip");
         File.Copy(zip.ZipFileName, damaged);
         Assert.Equal(ZipControl.BadData, zip.Test());
