@@ -41,7 +41,7 @@ namespace Stubs
     {
         public const short Success = 0, NothingToDo = 1, ArchiveMissing = 2, Aborted = 3, IndexOutOfRange = 4,
             BadData = 5, FilesSkipped = 6, TargetTooSmall = 7, SfxBinaryMissing = 8;
-        public const short OverwriteNever = 0, OverwriteAlways = 1, OverwriteAsk = 2;
+        public const short OverwriteAlways = 1, OverwriteAsk = 2;
 
         const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
 
