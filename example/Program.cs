@@ -24,7 +24,7 @@ static class Program
             zip.ZipFileName = args[0];
             zip.FilesToProcess = string.Join("|", args.Skip(1));
             Console.WriteLine("Add: {0}", zip.Add(0));
-            Console.WriteLine("List:");
+            Console.WriteLine("Entries:");
             Console.WriteLine("List: {0}", zip.List());
             Console.WriteLine("Test: {0}", zip.Test());
             string folder = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(args[0])), Path.GetFileNameWithoutExtension(args[0]));

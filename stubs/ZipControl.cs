@@ -240,7 +240,8 @@ namespace Stubs
                         }
                         if (cmd == 0)
                         {
-                            skipped = Skip(entry, 1);
+                            Skip(entry, 1);
+                            skipped = true;
                             continue;
                         }
                     }
@@ -257,7 +258,8 @@ namespace Stubs
                         Raise("PwdQuery", ref fileName, ref password, ref cmd);
                         if (cmd == 0 || !TryRead(zip, entry, password, out data))
                         {
-                            skipped = Skip(entry, 2);
+                            Skip(entry, 2);
+                            skipped = true;
                             continue;
                         }
                     }
@@ -503,12 +505,10 @@ namespace Stubs
             }
         }
 
-        // Raises SkippingFile; true, for the operation's record of a skipped entry.
-        bool Skip(ZipEntry entry, short reason)
+        void Skip(ZipEntry entry, short reason)
         {
             string fileName = entry.Name;
             Raise("SkippingFile", ref fileName, reason);
-            return true;
         }
 
         static short Percent(int part, int whole)
