@@ -84,6 +84,21 @@ public class EventProviderTests : IDisposable
     }
 
     [Fact]
+    public void AProviderDroppedWithoutDisposeUnadvisesItsSinksWhenFinalized()
+    {
+        // Subscribed on another thread, so that no stale reference to the provider stays on this stack.
+        var thread = new System.Threading.Thread(() => ComHost.Events(control).Fixing += (ref string fileName) => { });
+        thread.Start();
+        thread.Join();
+        Assert.Equal(1, control.SinkCount);
+
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+
+        Assert.Equal(0, control.SinkCount);
+    }
+
+    [Fact]
     public void RemovingAHandlerNeverAddedDoesNothingAndAContainerMustServeConnectionPoints()
     {
         _DXceedZipEvents_FixingEventHandler added = (ref string fileName) => { };

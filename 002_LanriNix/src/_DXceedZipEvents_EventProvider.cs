@@ -906,17 +906,25 @@ namespace LanriNix
 		
 		public void Dispose()
 		{
-			Finalize();
+			UnadviseAll();
 			System.GC.SuppressFinalize(this);
 		}
 		
 		/// <summary>
-		/// Called by Dispose. Under the same lock as add and remove, it unadvises every sink helper
-		/// still in the list and releases the connection point, then leaves the provider as a fresh
-		/// one: connection point and list null, container kept, so a later subscription runs Init
-		/// again. Like a finalizer, it lets no exception out.
+		/// A provider dropped without Dispose still unadvises its sinks when it is collected.
 		/// </summary>
-		public void Finalize()
+		~_DXceedZipEvents_EventProvider()
+		{
+			UnadviseAll();
+		}
+		
+		/// <summary>
+		/// Called by Dispose and the finalizer. Under the same lock as add and remove, it unadvises
+		/// every sink helper still in the list and releases the connection point, then leaves the
+		/// provider as a fresh one: connection point and list null, container kept, so a later
+		/// subscription runs Init again. It lets no exception out.
+		/// </summary>
+		private void UnadviseAll()
 		{
 			lock(this)
 			{
