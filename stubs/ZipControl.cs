@@ -87,7 +87,7 @@ namespace Stubs
         public string SfxProgramGroupItems { get; set; }
         public string SfxRegisterExtensions { get; set; }
         /// <summary>Kept only: converting pictures needs AxHost's picture support, which Mono lacks.</summary>
-        public StdType.IPictureDisp SfxIcon { get; set; }
+        public stdole.IPictureDisp SfxIcon { get; set; }
         public bool SfxInstallMode { get; set; }
         public string InternalState { get; set; }
 

@@ -678,7 +678,7 @@ namespace AxLanriNix {
         /// ComAliasName records that the COM type is IPictureDisp. The wrapper exposes it as a
         /// System.Drawing.Image, so both directions must convert the value.
         /// </summary>
-        [ComAliasName("StdType.IPictureDisp")]
+        [ComAliasName("stdole.IPictureDisp")]
         [DispId(37)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual System.Drawing.Image SfxIcon {
@@ -696,7 +696,7 @@ namespace AxLanriNix {
                 }
                 // Converts the managed Image to an OLE picture before assigning it. The cast fails
                 // if the conversion yields something other than an IPictureDisp.
-                ocx.SfxIcon = (StdType.IPictureDisp)GetIPictureFromPicture(value);
+                ocx.SfxIcon = (stdole.IPictureDisp)GetIPictureFromPicture(value);
             }
         }
 

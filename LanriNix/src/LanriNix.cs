@@ -420,9 +420,9 @@ namespace LanriNix
             set;
         }
         
-        [ComAliasName("StdType.IPictureDisp")]
+        [ComAliasName("stdole.IPictureDisp")]
         [DispId(37)]
-        StdType.IPictureDisp SfxIcon
+        stdole.IPictureDisp SfxIcon
         {
             [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]

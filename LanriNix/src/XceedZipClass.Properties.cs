@@ -368,9 +368,9 @@ namespace LanriNix
             set;
         }
         
-        [ComAliasName("StdType.IPictureDisp")]
+        [ComAliasName("stdole.IPictureDisp")]
         [DispId(37)]
-        public virtual extern StdType.IPictureDisp SfxIcon
+        public virtual extern stdole.IPictureDisp SfxIcon
         {
             [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
