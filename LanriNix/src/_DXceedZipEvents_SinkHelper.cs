@@ -29,15 +29,15 @@ namespace LanriNix
 		/// stored by code outside this class.
 		/// </summary>
 		public int m_dwCookie;
-		public void Adding(ref string fileName, int zipBytes, int fileBytes, int totalBytes, short origsize, ref string modified, int crc32, short method, short cracked, short ratio, short attrs, short compLevel, ref string pw)
+		public void Adding(ref string fileName, int size, int pSize, int processed, short fileAttr, ref string fTime, int cRC, short ratio, short completion, short method, short encrypted, short comLen, ref string comment)
 		{
 			// Each callback first checks its own delegate; an event with no handler is silently
 			// ignored and leaves all by-reference arguments as received.
 			if (m_AddingDelegate != null)
 			{
 				// Arguments pass through by reference, so strings the handler assigns to fileName,
-				// modified or pw flow back to the component.
-				m_AddingDelegate(ref fileName, zipBytes, fileBytes, totalBytes, origsize, ref modified, crc32, method, cracked, ratio, attrs, compLevel, ref pw);
+				// fTime or comment flow back to the component.
+				m_AddingDelegate(ref fileName, size, pSize, processed, fileAttr, ref fTime, cRC, ratio, completion, method, encrypted, comLen, ref comment);
 			}
 		}
 		public void Deleting(ref string fileName)
@@ -47,20 +47,20 @@ namespace LanriNix
 				m_DeletingDelegate(ref fileName);
 			}
 		}
-		public void Extracting(ref string fileName, int zipBytes, int fileBytes, int totalBytes, short origsize, ref string modified, int crc32, short method, short cracked, short ratio, short attrs, short compLevel, ref string pw)
+		public void Extracting(ref string fileName, int size, int pSize, int processed, short fileAttr, ref string fTime, int cRC, short ratio, short completion, short method, short encrypted, short comLen, ref string comment)
 		{
 			if (m_ExtractingDelegate != null)
 			{
-				m_ExtractingDelegate(ref fileName, zipBytes, fileBytes, totalBytes, origsize, ref modified, crc32, method, cracked, ratio, attrs, compLevel, ref pw);
+				m_ExtractingDelegate(ref fileName, size, pSize, processed, fileAttr, ref fTime, cRC, ratio, completion, method, encrypted, comLen, ref comment);
 			}
 		}
-		public void FileComment(ref string fileName, ref short type, ref string buf2)
+		public void FileComment(ref string fileName, ref short comLen, ref string comment)
 		{
 			if (m_FileCommentDelegate != null)
 			{
-				// type and buf2 are by-reference, so the handler's values are returned to the
+				// comLen and comment are by-reference, so the handler's values are returned to the
 				// caller once this call completes.
-				m_FileCommentDelegate(ref fileName, ref type, ref buf2);
+				m_FileCommentDelegate(ref fileName, ref comLen, ref comment);
 			}
 		}
 		public void Fixing(ref string fileName)
@@ -70,80 +70,80 @@ namespace LanriNix
 				m_FixingDelegate(ref fileName);
 			}
 		}
-		public void Listing(ref string fileName, int zipBytes, int fileBytes, int totalBytes, short origsize, ref string modified, int crc32, short method, short cracked, short ratio, short attrs, short compLevel, ref string pw)
+		public void Listing(ref string fileName, int size, int pSize, int processed, short fileAttr, ref string fTime, int cRC, short ratio, short completion, short method, short encrypted, short comLen, ref string comment)
 		{
 			if (m_ListingDelegate != null)
 			{
-				m_ListingDelegate(ref fileName, zipBytes, fileBytes, totalBytes, origsize, ref modified, crc32, method, cracked, ratio, attrs, compLevel, ref pw);
+				m_ListingDelegate(ref fileName, size, pSize, processed, fileAttr, ref fTime, cRC, ratio, completion, method, encrypted, comLen, ref comment);
 			}
 		}
-		public void Newdisk(short drive)
+		public void Newdisk(short diskNumber)
 		{
 			if (m_NewdiskDelegate != null)
 			{
-				m_NewdiskDelegate(drive);
+				m_NewdiskDelegate(diskNumber);
 			}
 		}
-		public void PwdQuery(ref string zip, ref string file, ref short buf)
+		public void PwdQuery(ref string fileName, ref string password, ref short cmd)
 		{
 			if (m_PwdQueryDelegate != null)
 			{
-				// The handler answers through zip, file and buf; with no handler they keep the
+				// The handler answers through fileName, password and cmd; with no handler they keep the
 				// values the component passed in.
-				m_PwdQueryDelegate(ref zip, ref file, ref buf);
+				m_PwdQueryDelegate(ref fileName, ref password, ref cmd);
 			}
 		}
-		public void Replace(ref string fileName, ref string hostName, ref short wouldBeReplaced)
+		public void Replace(ref string origName, ref string newName, ref short cmd)
 		{
 			if (m_ReplaceDelegate != null)
 			{
-				// wouldBeReplaced is by-reference, so a value set by the handler reaches the
+				// cmd is by-reference, so a value set by the handler reaches the
 				// component after the call.
-				m_ReplaceDelegate(ref fileName, ref hostName, ref wouldBeReplaced);
+				m_ReplaceDelegate(ref origName, ref newName, ref cmd);
 			}
 		}
-		public void SkippingFile(ref string filename, short reason)
+		public void SkippingFile(ref string fileName, short reason)
 		{
 			if (m_SkippingFileDelegate != null)
 			{
-				m_SkippingFileDelegate(ref filename, reason);
+				m_SkippingFileDelegate(ref fileName, reason);
 			}
 		}
-		public void Status(ref string fileName, int zipBytes, int fileBytes, int totalBytes, short origsize, ref string modified, int crc32, short method, short cracked, short ratio, short attrs, short compLevel, ref string pw)
+		public void Status(ref string fileName, int size, int pSize, int processed, short fileAttr, ref string fTime, int cRC, short ratio, short completion, short method, short encrypted, short comLen, ref string comment)
 		{
 			if (m_StatusDelegate != null)
 			{
-				m_StatusDelegate(ref fileName, zipBytes, fileBytes, totalBytes, origsize, ref modified, crc32, method, cracked, ratio, attrs, compLevel, ref pw);
+				m_StatusDelegate(ref fileName, size, pSize, processed, fileAttr, ref fTime, cRC, ratio, completion, method, encrypted, comLen, ref comment);
 			}
 		}
-		public void Testing(ref string fileName, int zipBytes, int fileBytes, int totalBytes, short origsize, ref string modified, int crc32, short method, short cracked, short ratio, short attrs, short compLevel, ref string pw)
+		public void Testing(ref string fileName, int size, int pSize, int processed, short fileAttr, ref string fTime, int cRC, short ratio, short completion, short method, short encrypted, short comLen, ref string comment)
 		{
 			if (m_TestingDelegate != null)
 			{
-				m_TestingDelegate(ref fileName, zipBytes, fileBytes, totalBytes, origsize, ref modified, crc32, method, cracked, ratio, attrs, compLevel, ref pw);
+				m_TestingDelegate(ref fileName, size, pSize, processed, fileAttr, ref fTime, cRC, ratio, completion, method, encrypted, comLen, ref comment);
 			}
 		}
-		public void Updating(ref string fileName, int zipBytes, int fileBytes, int totalBytes, short origsize, ref string modified, int crc32, short method, short cracked, short ratio, short attrs, short compLevel, ref string pw)
+		public void Updating(ref string fileName, int size, int pSize, int processed, short fileAttr, ref string fTime, int cRC, short ratio, short completion, short method, short encrypted, short comLen, ref string comment)
 		{
 			if (m_UpdatingDelegate != null)
 			{
-				m_UpdatingDelegate(ref fileName, zipBytes, fileBytes, totalBytes, origsize, ref modified, crc32, method, cracked, ratio, attrs, compLevel, ref pw);
+				m_UpdatingDelegate(ref fileName, size, pSize, processed, fileAttr, ref fTime, cRC, ratio, completion, method, encrypted, comLen, ref comment);
 			}
 		}
-		public void GlobalStatus(int grandtotalProgress, int filesTotalProgress, short reserved1, int reserved2, int reserved3, short reserved4)
+		public void GlobalStatus(int totalFiles, int processedFiles, short completionFiles, int totalBytes, int processedBytes, short completionBytes)
 		{
 			if (m_GlobalStatusDelegate != null)
 			{
 				// GlobalStatus passes only values, so nothing the handler does flows back to the
 				// component.
-				m_GlobalStatusDelegate(grandtotalProgress, filesTotalProgress, reserved1, reserved2, reserved3, reserved4);
+				m_GlobalStatusDelegate(totalFiles, processedFiles, completionFiles, totalBytes, processedBytes, completionBytes);
 			}
 		}
-		public void Rename(ref string oldName, ref string newName)
+		public void Rename(ref string origName, ref string newName)
 		{
 			if (m_RenameDelegate != null)
 			{
-				m_RenameDelegate(ref oldName, ref newName);
+				m_RenameDelegate(ref origName, ref newName);
 			}
 		}
 		/// <summary>
