@@ -24,17 +24,12 @@ namespace LanriNix
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint tmp = null;
-			// Identifies the outgoing event interface whose connection point is requested. The
-			// byte order follows the Guid(byte[]) constructor layout.
-			Guid tmpGuid = new Guid(new Byte[] {
-			 69, 98, 111, 178, 125, 76, 209, 17, 
-			 145, 14, 0, 96, 8, 7, 22, 63   });
+			// Identifies the outgoing event interface whose connection point is requested.
+			Guid eventInterfaceId = typeof(_DXceedZipEvents).GUID;
 			// FindConnectionPoint throws through COM interop if the container does not support
 			// this interface, so the subscription that triggered Init fails before any sink is
 			// advised.
-			m_ConnectionPointContainer.FindConnectionPoint( ref tmpGuid, out tmp );
-			m_ConnectionPoint = (IConnectionPoint)tmp;
+			m_ConnectionPointContainer.FindConnectionPoint( ref eventInterfaceId, out m_ConnectionPoint );
 			// A fresh list is created on each Init, because removing the last helper sets the list
 			// to null.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -64,18 +59,15 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
 				// If Advise throws, the helper is never added to the list, so no entry is left
-				// behind without a cookie.
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				// behind without a cookie. The cookie is the only way to Unadvise this particular
+				// sink later, so Advise stores it in the helper.
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				// The cookie is the only way to Unadvise this particular sink later, so it must
-				// stay with the helper.
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_AddingDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_AddingDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -98,18 +90,18 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_AddingDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_AddingDelegate != null )
 					{
 						// Delegate equality compares target and method, so a newly built delegate
 						// for the same method and instance still matches.
-						if( tmp.m_AddingDelegate.Equals( handler ) )
+						if( sinkHelper.m_AddingDelegate.Equals( handler ) )
 						{
 							// The helper is taken out of the list before Unadvise. If Unadvise
 							// throws, the list no longer refers to a sink that may still be
 							// advised.
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							// n is the count before removal, so n == 1 means this was the last
 							// subscription of any event kind. Once it is gone, the connection
@@ -142,14 +134,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_DeletingDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_DeletingDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -167,13 +157,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_DeletingDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_DeletingDelegate != null )
 					{
-						if( tmp.m_DeletingDelegate.Equals( handler ) )
+						if( sinkHelper.m_DeletingDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -199,14 +189,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_ExtractingDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_ExtractingDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -221,13 +209,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_ExtractingDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_ExtractingDelegate != null )
 					{
-						if( tmp.m_ExtractingDelegate.Equals( handler ) )
+						if( sinkHelper.m_ExtractingDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -253,14 +241,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_FileCommentDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_FileCommentDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -275,13 +261,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_FileCommentDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_FileCommentDelegate != null )
 					{
-						if( tmp.m_FileCommentDelegate.Equals( handler ) )
+						if( sinkHelper.m_FileCommentDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -307,14 +293,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_FixingDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_FixingDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -329,13 +313,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_FixingDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_FixingDelegate != null )
 					{
-						if( tmp.m_FixingDelegate.Equals( handler ) )
+						if( sinkHelper.m_FixingDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -361,14 +345,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_ListingDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_ListingDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -383,13 +365,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_ListingDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_ListingDelegate != null )
 					{
-						if( tmp.m_ListingDelegate.Equals( handler ) )
+						if( sinkHelper.m_ListingDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -415,14 +397,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_NewdiskDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_NewdiskDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -437,13 +417,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_NewdiskDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_NewdiskDelegate != null )
 					{
-						if( tmp.m_NewdiskDelegate.Equals( handler ) )
+						if( sinkHelper.m_NewdiskDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -469,14 +449,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_PwdQueryDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_PwdQueryDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -491,13 +469,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_PwdQueryDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_PwdQueryDelegate != null )
 					{
-						if( tmp.m_PwdQueryDelegate.Equals( handler ) )
+						if( sinkHelper.m_PwdQueryDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -523,14 +501,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_ReplaceDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_ReplaceDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -545,13 +521,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_ReplaceDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_ReplaceDelegate != null )
 					{
-						if( tmp.m_ReplaceDelegate.Equals( handler ) )
+						if( sinkHelper.m_ReplaceDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -577,14 +553,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_SkippingFileDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_SkippingFileDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -599,13 +573,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_SkippingFileDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_SkippingFileDelegate != null )
 					{
-						if( tmp.m_SkippingFileDelegate.Equals( handler ) )
+						if( sinkHelper.m_SkippingFileDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -631,14 +605,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_StatusDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_StatusDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -653,13 +625,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_StatusDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_StatusDelegate != null )
 					{
-						if( tmp.m_StatusDelegate.Equals( handler ) )
+						if( sinkHelper.m_StatusDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -685,14 +657,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_TestingDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_TestingDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -707,13 +677,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_TestingDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_TestingDelegate != null )
 					{
-						if( tmp.m_TestingDelegate.Equals( handler ) )
+						if( sinkHelper.m_TestingDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -739,14 +709,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_UpdatingDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_UpdatingDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -761,13 +729,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_UpdatingDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_UpdatingDelegate != null )
 					{
-						if( tmp.m_UpdatingDelegate.Equals( handler ) )
+						if( sinkHelper.m_UpdatingDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -793,14 +761,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_GlobalStatusDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_GlobalStatusDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -815,13 +781,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_GlobalStatusDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_GlobalStatusDelegate != null )
 					{
-						if( tmp.m_GlobalStatusDelegate.Equals( handler ) )
+						if( sinkHelper.m_GlobalStatusDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -847,14 +813,12 @@ namespace LanriNix
 					Init();
 				}
 
-				_DXceedZipEvents_SinkHelper tmpSinkHelper = new _DXceedZipEvents_SinkHelper();
+				_DXceedZipEvents_SinkHelper sinkHelper = new _DXceedZipEvents_SinkHelper();
 			
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie );
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie );
 
-				tmpSinkHelper.m_dwCookie = cookie;
-				tmpSinkHelper.m_RenameDelegate = handler;
-				m_aEventSinkHelpers.Add( tmpSinkHelper );
+				sinkHelper.m_RenameDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 		}
 
@@ -869,13 +833,13 @@ namespace LanriNix
 				int n = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < n ; i++ )
 				{
-					_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if( tmp.m_RenameDelegate != null )
+					_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if( sinkHelper.m_RenameDelegate != null )
 					{
-						if( tmp.m_RenameDelegate.Equals( handler ) )
+						if( sinkHelper.m_RenameDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( i );
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 
 							if( n == 1 )
 							{	
@@ -935,8 +899,8 @@ namespace LanriNix
 						int n = m_aEventSinkHelpers.Count;
 						for(int i = 0; i < n; i++ )
 						{
-							_DXceedZipEvents_SinkHelper tmp = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
-							m_ConnectionPoint.Unadvise( tmp.m_dwCookie );
+							_DXceedZipEvents_SinkHelper sinkHelper = (_DXceedZipEvents_SinkHelper)m_aEventSinkHelpers[i];
+							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
 						}
 						Marshal.ReleaseComObject( m_ConnectionPoint );
 					}
