@@ -918,8 +918,7 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("get_SfxPrompts", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.get_SfxPrompts(sfxPromptID);
-            return result;
+            return ocx.get_SfxPrompts(sfxPromptID);
         }
 
         /// <summary>
@@ -936,8 +935,7 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("get_SfxStrings", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.get_SfxStrings(sfxStringID);
-            return result;
+            return ocx.get_SfxStrings(sfxStringID);
         }
 
         public virtual void set_SfxStrings(short sfxStringID, string param0) {
@@ -951,8 +949,7 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("get_SfxButtons", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.get_SfxButtons(sfxButtonID);
-            return result;
+            return ocx.get_SfxButtons(sfxButtonID);
         }
 
         public virtual void set_SfxButtons(short sfxButtonID, string param0) {
@@ -966,8 +963,7 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("get_SfxMessages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.get_SfxMessages(sfxMessageID);
-            return result;
+            return ocx.get_SfxMessages(sfxMessageID);
         }
 
         public virtual void set_SfxMessages(short sfxMessageID, string param0) {
@@ -984,8 +980,7 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("get_SfxShowMessages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.get_SfxShowMessages(sfxMessageID);
-            return result;
+            return ocx.get_SfxShowMessages(sfxMessageID);
         }
 
         public virtual void set_SfxShowMessages(short sfxMessageID, bool param0) {
@@ -1003,8 +998,7 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("Test", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.Test();
-            return result;
+            return ocx.Test();
         }
 
         /// <summary>
@@ -1014,8 +1008,7 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("Fix", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.Fix(aggressive);
-            return result;
+            return ocx.Fix(aggressive);
         }
 
         /// <summary>
@@ -1026,40 +1019,35 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("Add", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.Add(cmd);
-            return result;
+            return ocx.Add(cmd);
         }
 
         public virtual short Extract(short cmd) {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("Extract", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.Extract(cmd);
-            return result;
+            return ocx.Extract(cmd);
         }
 
         public virtual short List() {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("List", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.List();
-            return result;
+            return ocx.List();
         }
 
         public virtual short UpdateZipDate() {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("UpdateZipDate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.UpdateZipDate();
-            return result;
+            return ocx.UpdateZipDate();
         }
 
         public virtual short Delete() {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("Delete", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.Delete();
-            return result;
+            return ocx.Delete();
         }
 
         /// <summary>
@@ -1069,8 +1057,7 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("GetFileInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetFileInfo(index);
-            return result;
+            return ocx.GetFileInfo(index);
         }
 
         /// <summary>
@@ -1081,16 +1068,14 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("StringCompress", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.StringCompress(ref source, ref target);
-            return result;
+            return ocx.StringCompress(ref source, ref target);
         }
 
         public virtual short StringUncompress(ref string source, ref string target) {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("StringUncompress", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.StringUncompress(ref source, ref target);
-            return result;
+            return ocx.StringUncompress(ref source, ref target);
         }
 
         /// <summary>
@@ -1103,8 +1088,7 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("MemCompress", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.MemCompress(ref sourceBuf, sourceSize, ref targetBuf, targetSize);
-            return result;
+            return ocx.MemCompress(ref sourceBuf, sourceSize, ref targetBuf, targetSize);
         }
 
         /// <summary>
@@ -1115,8 +1099,7 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("MemUncompress", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.MemUncompress(ref sourceBuf, sourceSize, ref targetBuf);
-            return result;
+            return ocx.MemUncompress(ref sourceBuf, sourceSize, ref targetBuf);
         }
 
         /// <summary>
@@ -1127,8 +1110,7 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("MemOriginalSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.MemOriginalSize(ref sourceBuf);
-            return result;
+            return ocx.MemOriginalSize(ref sourceBuf);
         }
 
         /// <summary>
@@ -1139,8 +1121,7 @@ namespace AxLanriNix {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("MakeSelfExtracting", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.MakeSelfExtracting();
-            return result;
+            return ocx.MakeSelfExtracting();
         }
 
         /// <summary>
