@@ -22,13 +22,13 @@ namespace Stubs
         readonly Dictionary<short, bool> sfxShowMessages = new Dictionary<short, bool>();
 
         public string get_SfxPrompts(short SfxPromptID) => Text(sfxPrompts, SfxPromptID);
-        public void set_SfxPrompts(short SfxPromptID, string p1) => sfxPrompts[SfxPromptID] = p1;
+        public void set_SfxPrompts(short SfxPromptID, string Value) => sfxPrompts[SfxPromptID] = Value;
         public string get_SfxStrings(short SfxStringID) => Text(sfxStrings, SfxStringID);
-        public void set_SfxStrings(short SfxStringID, string p1) => sfxStrings[SfxStringID] = p1;
+        public void set_SfxStrings(short SfxStringID, string Value) => sfxStrings[SfxStringID] = Value;
         public string get_SfxButtons(short SfxButtonID) => Text(sfxButtons, SfxButtonID);
-        public void set_SfxButtons(short SfxButtonID, string p1) => sfxButtons[SfxButtonID] = p1;
+        public void set_SfxButtons(short SfxButtonID, string Value) => sfxButtons[SfxButtonID] = Value;
         public string get_SfxMessages(short SfxMessageID) => Text(sfxMessages, SfxMessageID);
-        public void set_SfxMessages(short SfxMessageID, string p1) => sfxMessages[SfxMessageID] = p1;
+        public void set_SfxMessages(short SfxMessageID, string Value) => sfxMessages[SfxMessageID] = Value;
 
         public bool get_SfxShowMessages(short SfxMessageID)
         {
@@ -36,7 +36,7 @@ namespace Stubs
             return sfxShowMessages.TryGetValue(SfxMessageID, out show) && show;
         }
 
-        public void set_SfxShowMessages(short SfxMessageID, bool p1) => sfxShowMessages[SfxMessageID] = p1;
+        public void set_SfxShowMessages(short SfxMessageID, bool Value) => sfxShowMessages[SfxMessageID] = Value;
 
         /// <summary>Sets the Sfx strings, buttons and messages (DispIds 41 to 43) back to their defaults, empty.</summary>
         public void SfxResetDefaultStrings()

@@ -922,13 +922,13 @@ namespace AxLanriNix {
         }
 
         /// <summary>
-        /// param0 is the new value stored under the given prompt ID.
+        /// Stores value under the given prompt ID.
         /// </summary>
-        public virtual void set_SfxPrompts(short sfxPromptID, string param0) {
+        public virtual void set_SfxPrompts(short sfxPromptID, string value) {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("set_SfxPrompts", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ocx.set_SfxPrompts(sfxPromptID, param0);
+            ocx.set_SfxPrompts(sfxPromptID, value);
         }
 
         public virtual string get_SfxStrings(short sfxStringID) {
@@ -938,11 +938,11 @@ namespace AxLanriNix {
             return ocx.get_SfxStrings(sfxStringID);
         }
 
-        public virtual void set_SfxStrings(short sfxStringID, string param0) {
+        public virtual void set_SfxStrings(short sfxStringID, string value) {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("set_SfxStrings", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ocx.set_SfxStrings(sfxStringID, param0);
+            ocx.set_SfxStrings(sfxStringID, value);
         }
 
         public virtual string get_SfxButtons(short sfxButtonID) {
@@ -952,11 +952,11 @@ namespace AxLanriNix {
             return ocx.get_SfxButtons(sfxButtonID);
         }
 
-        public virtual void set_SfxButtons(short sfxButtonID, string param0) {
+        public virtual void set_SfxButtons(short sfxButtonID, string value) {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("set_SfxButtons", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ocx.set_SfxButtons(sfxButtonID, param0);
+            ocx.set_SfxButtons(sfxButtonID, value);
         }
 
         public virtual string get_SfxMessages(short sfxMessageID) {
@@ -966,11 +966,11 @@ namespace AxLanriNix {
             return ocx.get_SfxMessages(sfxMessageID);
         }
 
-        public virtual void set_SfxMessages(short sfxMessageID, string param0) {
+        public virtual void set_SfxMessages(short sfxMessageID, string value) {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("set_SfxMessages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ocx.set_SfxMessages(sfxMessageID, param0);
+            ocx.set_SfxMessages(sfxMessageID, value);
         }
 
         /// <summary>
@@ -983,11 +983,11 @@ namespace AxLanriNix {
             return ocx.get_SfxShowMessages(sfxMessageID);
         }
 
-        public virtual void set_SfxShowMessages(short sfxMessageID, bool param0) {
+        public virtual void set_SfxShowMessages(short sfxMessageID, bool value) {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("set_SfxShowMessages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ocx.set_SfxShowMessages(sfxMessageID, param0);
+            ocx.set_SfxShowMessages(sfxMessageID, value);
         }
 
         /// <summary>

@@ -461,7 +461,7 @@ namespace LanriNix
         [DispId(40)]
         [SpecialName]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void set_SfxPrompts(System.Int16 SfxPromptID, [MarshalAs(UnmanagedType.BStr)] string p1);
+        void set_SfxPrompts(System.Int16 SfxPromptID, [MarshalAs(UnmanagedType.BStr)] string Value);
         
         /// <summary>
         /// Getter and setter share DispId 41, so through IDispatch they form one indexed property
@@ -481,7 +481,7 @@ namespace LanriNix
         [DispId(41)]
         [SpecialName]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void set_SfxStrings(System.Int16 SfxStringID, [MarshalAs(UnmanagedType.BStr)] string p1);
+        void set_SfxStrings(System.Int16 SfxStringID, [MarshalAs(UnmanagedType.BStr)] string Value);
         
         /// <summary>
         /// Getter and setter share DispId 42, forming one indexed property keyed by SfxButtonID.
@@ -502,7 +502,7 @@ namespace LanriNix
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_SfxButtons(
                         System.Int16 SfxButtonID, 
-                        [MarshalAs(UnmanagedType.BStr)] string p1);
+                        [MarshalAs(UnmanagedType.BStr)] string Value);
         
         /// <summary>
         /// Getter and setter share DispId 43, forming one indexed property keyed by SfxMessageID.
@@ -522,7 +522,7 @@ namespace LanriNix
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_SfxMessages(
                         System.Int16 SfxMessageID, 
-                        [MarshalAs(UnmanagedType.BStr)] string p1);
+                        [MarshalAs(UnmanagedType.BStr)] string Value);
         
         /// <summary>
         /// DispId 44 is keyed by the same kind of message id as DispId 43 but holds a flag rather
@@ -541,7 +541,7 @@ namespace LanriNix
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_SfxShowMessages(
                         System.Int16 SfxMessageID, 
-                        bool p1);
+                        bool Value);
         
         /// <summary>
         /// -552 is the standard COM dispatch id for an About box. It is negative by convention and
@@ -927,7 +927,7 @@ namespace LanriNix
         [DispId(41)]
         [SpecialName]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void set_SfxStrings(System.Int16 SfxStringID, [MarshalAs(UnmanagedType.BStr)] string p1);
+        public virtual extern void set_SfxStrings(System.Int16 SfxStringID, [MarshalAs(UnmanagedType.BStr)] string Value);
         
         /// <summary>
         /// Must keep DispId 42 to pair with its setter.
@@ -944,7 +944,7 @@ namespace LanriNix
         [DispId(42)]
         [SpecialName]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void set_SfxButtons(System.Int16 SfxButtonID, [MarshalAs(UnmanagedType.BStr)] string p1);
+        public virtual extern void set_SfxButtons(System.Int16 SfxButtonID, [MarshalAs(UnmanagedType.BStr)] string Value);
         
         /// <summary>
         /// Must keep DispId 43 to pair with its setter.
@@ -961,7 +961,7 @@ namespace LanriNix
         [DispId(43)]
         [SpecialName]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void set_SfxMessages(System.Int16 SfxMessageID, [MarshalAs(UnmanagedType.BStr)] string p1);
+        public virtual extern void set_SfxMessages(System.Int16 SfxMessageID, [MarshalAs(UnmanagedType.BStr)] string Value);
         
         /// <summary>
         /// Must keep DispId 44 to pair with its setter.
@@ -977,7 +977,7 @@ namespace LanriNix
         [DispId(44)]
         [SpecialName]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void set_SfxShowMessages(System.Int16 SfxMessageID, bool p1);
+        public virtual extern void set_SfxShowMessages(System.Int16 SfxMessageID, bool Value);
         
         /// <summary>
         /// Dispatches by id 45, like the interface member it implements.

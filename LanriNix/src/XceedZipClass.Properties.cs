@@ -409,6 +409,6 @@ namespace LanriNix
         [DispId(40)]
         [SpecialName]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void set_SfxPrompts(System.Int16 SfxPromptID, [MarshalAs(UnmanagedType.BStr)] string p1);
+        public virtual extern void set_SfxPrompts(System.Int16 SfxPromptID, [MarshalAs(UnmanagedType.BStr)] string Value);
     }
 }
